@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 // PIA是一个二进制文件，它是由VS自动生成的，包含着和IDNReport.ocx文件接口相对应的C#结构体。..
 // c#不能直接调用ocx文件，需要将ocx文件转化成dll文件。
 
-[ComImport]
-[Guid("9093927A-73B8-4AB3-B9AD-9B4F9047E677")]
-[TypeIdentifier]
 /// <summary>  
 /// 接口定义,C#和VB(IDNReport.ocx中定义的接口和类型)中的定义  
 /// </summary>  
+[ComImport]
+[Guid("9093927A-73B8-4AB3-B9AD-9B4F9047E677")]
+[TypeIdentifier]
 public interface IReportDatabase
 {
     string ConnectionString
